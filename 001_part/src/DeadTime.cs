@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class DeadTime : MonoBehaviour
 {
+    public float deadTime;
+
     public virtual void Awake()
     {
         
